@@ -1,6 +1,5 @@
 using Kingdee.BOS;
 using Kingdee.BOS.Core.DynamicForm;
-using Kingdee.BOS.Core.Permission.Objects;
 using Kingdee.BOS.Rpc;
 using Kingdee.K3.FIN.GL.Common.BusinessEntity;
 using System.Collections.Generic;

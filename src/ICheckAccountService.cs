@@ -5,7 +5,6 @@ using System.ServiceModel;
 using Kingdee.BOS;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Rpc;
-using Kingdee.K3.FIN.Core.CheckAccount;
 using Kingdee.K3.FIN.GL.Common.Core;
 
 

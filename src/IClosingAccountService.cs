@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.ServiceModel;
 using Kingdee.BOS;
-using Kingdee.BOS.Core.BusinessRule;
 using Kingdee.BOS.Core.DynamicForm;
 using Kingdee.BOS.Core.Report;
-using Kingdee.BOS.Log;
 using Kingdee.BOS.Rpc;
 using Kingdee.K3.FIN.GL.Common.Core;
 

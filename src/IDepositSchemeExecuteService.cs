@@ -5,7 +5,6 @@ using Kingdee.BOS;
 using Kingdee.BOS.Rpc;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Core.DynamicForm;
-using Kingdee.K3.FIN.GL.Common.BusinessEntity.Deposit;
 namespace Kingdee.K3.FIN.GL.Contracts
 {
     /// <summary>

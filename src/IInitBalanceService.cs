@@ -5,7 +5,6 @@ using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Rpc;
 using Kingdee.BOS.Util;
 using Kingdee.K3.FIN.Core;
-using Kingdee.K3.FIN.Core.Object.GL;
 using Kingdee.K3.FIN.GL.Common.BusinessEntity;
 using Kingdee.K3.FIN.GL.Common.Core;
 using System.Collections.Generic;

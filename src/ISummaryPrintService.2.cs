@@ -12,7 +12,7 @@ namespace Kingdee.K3.FIN.GL.Contracts
     /// DeleteVoucherSummaryInfo clears them with the same id, so a caller must keep that id until
     /// it cleans up.
     /// </summary>
-    public interface ISummaryPrintService
+    public partial interface ISummaryPrintService
     {
         /// <summary>
         /// 凭证汇总

@@ -14,7 +14,7 @@ namespace Kingdee.K3.FIN.GL.Contracts
     /// </summary>
     [RpcServiceError]
     [ServiceContract]
-    public interface ISummaryPrintService
+    public partial interface ISummaryPrintService
     {
         /// <summary>
         /// 根据查询条件得到相应的科目余额表对象

@@ -7,9 +7,7 @@ using Kingdee.K3.FIN.Core;
 using Kingdee.BOS.Core;
 using Kingdee.BOS.Util;
 using Kingdee.K3.BD.Common.BusinessEntity;
-using Kingdee.K3.BD.Common.BusinessEntity.Commom;
 using Kingdee.K3.FIN.GL.Common.BusinessEntity;
-using Kingdee.K3.FIN.GL.Common.BusinessEntity.Voucher;
 using System.ServiceModel;
 using System.Data;
 
