@@ -26,11 +26,11 @@ namespace Kingdee.K3.FIN.GL.Contracts
         string GetExchangeBatch(Context ctx, long bookId, DateTime dtRate);
 
         /// <summary>
-        /// An overload of GetExchangeBatch; WCF does not allow two operations with the same name
-        /// unless the contract sets distinct Name values.
+        /// An overload of GetExchangeBatch; WCF does not allow two operations with the same name, so
+        /// this one carries a Name of its own.
         /// </summary>
         [FaultContract(typeof(ServiceFault))]
-        [OperationContract]
+        [OperationContract(Name = "GetExchangeBatchByRateType")]
         string GetExchangeBatch(Context ctx, long RateTypeId, long StdCurrencyId, DateTime dtRate);
 
         [OperationContract]

@@ -45,6 +45,7 @@ namespace Kingdee.K3.FIN.GL.Contracts
         /// <param name="ctx"></param>
         /// <param name="flexNumbers">辅助编码集合</param>
         /// <returns></returns>
+        [OperationContract]
         [FaultContract(typeof(ServiceFault))]
         DynamicObjectCollection LoadFlexLookInfo(Context ctx, List<string> flexNumbers);
     }

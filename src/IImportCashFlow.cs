@@ -5,10 +5,6 @@ using Kingdee.BOS.Rpc;
 using System.ServiceModel;
 namespace Kingdee.K3.FIN.GL.Contracts
 {
-    /// <summary>
-    /// This ServiceContract has no OperationContract members. Neither method is exposed over WCF,
-    /// so both can only be called in-process.
-    /// </summary>
     [ServiceContract]
     [RpcServiceError]
     public interface IImportCashFlow
@@ -19,6 +15,8 @@ namespace Kingdee.K3.FIN.GL.Contracts
         /// </summary>
         /// <param name="ctx"></param>
         /// <param name="ds"></param>
+        [OperationContract]
+        [FaultContract(typeof(ServiceFault))]
         void SaveImportCashFlow(Context ctx, System.Data.DataSet ds);
 
         /// <summary>
@@ -27,6 +25,8 @@ namespace Kingdee.K3.FIN.GL.Contracts
         /// <param name="ctx"></param>
         /// <param name="dtVch">分录内码表</param>
         /// <returns></returns>
+        [OperationContract]
+        [FaultContract(typeof(ServiceFault))]
         System.Data.DataTable ExportCashFlowData(Context ctx, System.Data.DataTable dtVch);
     }
 }

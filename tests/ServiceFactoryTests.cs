@@ -1,4 +1,5 @@
 using System;
+using System.ServiceModel.Description;
 using Kingdee.BOS;
 using Kingdee.K3.FIN.GL.Contracts;
 using Xunit;
@@ -42,5 +43,15 @@ public class ServiceFactoryTests
 
         ServiceFactory.CloseService(null);
         ServiceFactory.CloseService(new object());
+    }
+
+    [Fact]
+    public void ContractsDescribeEachMethodAsAWcfOperation()
+    {
+        foreach (Type contract in new[] { typeof(IAllocateExchangeService), typeof(IImportCashFlow), typeof(IGLFlexService) })
+        {
+            ContractDescription description = ContractDescription.GetContract(contract);
+            Assert.Equal(contract.GetMethods().Length, description.Operations.Count);
+        }
     }
 }
