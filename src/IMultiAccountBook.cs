@@ -170,7 +170,7 @@ namespace Kingdee.K3.FIN.GL.Contracts
         /// 取多核算得账簿和组织id
         /// </summary>
         /// <returns></returns>
-        Tuple<List<long>, List<long>> GetRealBookIdAndAccountOrgId(Context ctx, int lSchemeId, int Nodeld, string strFormId);
+        Tuple<List<long>, List<long>> GetRealBookIdAndAccountOrgId(Context ctx, int lSchemeId, int nodeId, string strFormId);
 
         /// <summary>
         /// 取多账簿得年期间集合 
